@@ -1,0 +1,3 @@
+var handler = new ExitButtonGameplayHandler();
+handler.SendMessage("Start");
+handler.SendMessage("ExitGameplay" + args[0] + "Pressed");
